@@ -93,6 +93,40 @@ namespace LanmeVel
             }
         }
 
+        public DataTable query(string qry, params MySqlParameter[] parameters)
+        {
+            return fillTable(conString, qry, parameters);
+        }
+
+        public DataTable queryDocs(string qry, params MySqlParameter[] parameters)
+        {
+            return fillTable(conStringDocs, qry, parameters);
+        }
+
+        private static DataTable fillTable(string connectionString, string qry, MySqlParameter[] parameters)
+        {
+            using (MySqlConnection conn = new MySqlConnection(connectionString))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand(qry, conn);
+                cmd.Parameters.AddRange(parameters);
+                DataTable tbl = new DataTable();
+                new MySqlDataAdapter(cmd).Fill(tbl);
+                return tbl;
+            }
+        }
+
+        public int nonquery(string qry, params MySqlParameter[] parameters)
+        {
+            using (MySqlConnection conn = new MySqlConnection(conString))
+            {
+                conn.Open();
+                MySqlCommand cmd = new MySqlCommand(qry, conn);
+                cmd.Parameters.AddRange(parameters);
+                return cmd.ExecuteNonQuery();
+            }
+        }
+
         public int nonquery(string qry)
         {
             using (MySqlConnection conn = new MySqlConnection(conString))

@@ -214,6 +214,8 @@ namespace LanmeVel
         {
             lblSalaryCode.Caption = Database.basic.ToString();
             lblPhilCode.Caption = Database.phil.ToString();
+            barHostName.Caption = Database.server.Substring(Database.server.IndexOf('=') + 1);
+            lblCategory.Caption = Database.userType;
 
             // The alert runs only when the Plantilla button was enabled before Load. The designer
             // sets it disabled, so whatever enables it has to run before this form loads, or the

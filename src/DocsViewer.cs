@@ -1,0 +1,7 @@
+namespace LanmeVel
+{
+    static class DocsViewer
+    {
+        public static void view(int id, string table) { }
+    }
+}

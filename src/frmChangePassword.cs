@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmChangePassword : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

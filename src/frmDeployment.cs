@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDeployment : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentAwardSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentEducationSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentGradeLevelandSubjectSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

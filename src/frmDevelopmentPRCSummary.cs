@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentPRCSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentRatingSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmDevelopmentSkillsSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanmeVel
+{
+    public class frmDocTypeSetup : DevExpress.XtraEditors.XtraForm
+    {
+        public frmDocTypeSetup(string table) { }
+    }
+}

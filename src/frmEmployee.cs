@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployee : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployeeLeaveApplicationSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

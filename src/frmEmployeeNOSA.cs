@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployeeNOSA : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

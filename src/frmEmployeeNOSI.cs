@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployeeNOSI : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

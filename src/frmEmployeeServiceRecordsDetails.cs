@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployeeServiceRecordsDetails : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmEmployeeServiceRecordsSummary : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

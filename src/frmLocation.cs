@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmLocation : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

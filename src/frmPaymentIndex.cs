@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmPaymentIndex : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

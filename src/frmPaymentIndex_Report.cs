@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmPaymentIndex_Report : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

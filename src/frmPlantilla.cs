@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmPlantilla : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmPlantillaVsRegionRecon : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmPosition : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmReportPromotion : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace LanmeVel
+{
+    public class frmReportViewer : DevExpress.XtraEditors.XtraForm
+    {
+        public DevExpress.XtraPrinting.Preview.DocumentViewer documentViewer1;
+    }
+}

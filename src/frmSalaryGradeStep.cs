@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmSalaryGradeStep : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

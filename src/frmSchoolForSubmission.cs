@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmSchoolForSubmission : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

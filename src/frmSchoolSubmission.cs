@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmSchoolSubmission : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

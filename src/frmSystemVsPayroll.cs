@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmSystemVsPayroll : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

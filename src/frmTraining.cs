@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmTraining : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

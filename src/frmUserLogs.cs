@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmUserLogs : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace LanmeVel
+{
+    public class frmUsers : DevExpress.XtraEditors.XtraForm
+    {
+    }
+}
