@@ -207,8 +207,8 @@ namespace LanmeVel
         }
         
         /// <summary>
-        /// Fills the salary and PhilHealth code labels from static values on Database, runs the
-        /// appointment alert, and starts the clock timer.
+        /// Fills the salary and PhilHealth code, server and category labels from static values on
+        /// Database, runs the appointment alert, and starts the clock timer.
         /// </summary>
         private void Form1_Load(object sender, EventArgs e)
         {

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -51,28 +52,54 @@ namespace LanmeVel.Tests
         }
 
         /// <summary>
-        /// Runs action while a timer answers each modal window that opens: onModal sees it first
-        /// (null: close it). Returns the texts of the message boxes shown.
+        /// Runs action while a timer answers each modal window that it opens: message boxes get answer
+        /// (their texts are returned); any other modal window goes to onModal, run from that
+        /// window's own loop so the message boxes it raises get answered too, and is closed after.
+        /// A Dialogs call inside onModal answers its own windows while it runs.
         /// </summary>
-        public static List<string> Dialogs(Action action, Action<Form> onModal = null, DialogResult answer = DialogResult.OK)
+        private static int dialogsDepth;
+
+        public static List<string> Dialogs(Action action, Action<Form> onModal = null, DialogResult answer = DialogResult.Yes)
         {
             List<string> messages = new List<string>();
-            HashSet<Form> seen = new HashSet<Form>();
-            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 200 };
+            HashSet<Form> seen = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            Exception error = null;
+            int level = ++dialogsDepth;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
+                if (level != dialogsDepth) return;
                 foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && seen.Add(f)).ToList())
                 {
                     FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    if (text != null) messages.Add((string)text.GetValue(f));
-                    else onModal?.Invoke(f);
-                    f.DialogResult = text != null ? answer : DialogResult.Cancel;
+                    if (text != null)
+                    {
+                        messages.Add((string)text.GetValue(f));
+                        f.DialogResult = answer;
+                    }
+                    else f.BeginInvoke((Action)(() =>
+                    {
+                        try { onModal?.Invoke(f); }
+                        catch (Exception ex) { error = ex; }
+                        if (f.Visible) f.Close();
+                    }));
                 }
             };
             timer.Start();
             try { action(); }
-            finally { timer.Stop(); timer.Dispose(); }
+            finally { timer.Stop(); timer.Dispose(); dialogsDepth--; }
+            if (error != null) throw new Exception(error.Message, error);
             return messages;
+        }
+
+        /// <summary>Runs action, typing path into the file dialog it opens and accepting it.</summary>
+        public static List<string> PickFile(string path, Action action)
+        {
+            return Dialogs(action, d =>
+            {
+                d.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                d.AcceptButton.PerformClick();
+            });
         }
 
         /// <summary>Signs in through frmLogin as the program does and returns the main window.</summary>
@@ -99,6 +126,8 @@ namespace LanmeVel.Tests
     {
         static Db()
         {
+            // Mono's file dialogs open in the desktop folder and warn when it is missing.
+            Directory.CreateDirectory(Environment.GetFolderPath(Environment.SpecialFolder.Desktop));
             Database.applicationDirectory = Environment.GetEnvironmentVariable("LANMEVEL_TEST_SETTINGS_DIR");
             Database.selectedConString = Database.getSettingsLines();
         }

@@ -370,7 +370,7 @@ namespace DevExpress.XtraEditors.Repository
         public event EventHandler SelectedValueChanged;
 
         // A choice made in a grid cell using this item: raises SelectedValueChanged with a
-        // ComboBoxEdit sender whose EditValue is the choice (the grid's combo cells call this).
+        // ComboBoxEdit sender whose EditValue is the choice (a choice in the grid's combo cells calls this).
         public void RaiseSelectedValueChanged(object value)
         {
             var editor = new ComboBoxEdit();

@@ -30,30 +30,52 @@ namespace DevExpress.XtraGrid
     public class GridControl : Control, ISupportInitialize
     {
         public const int InvalidRowHandle = int.MinValue;
-        internal readonly DataGridView Grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToDeleteRows = false };
+        internal readonly RowsGrid Grid = new RowsGrid { Dock = DockStyle.Fill, AutoGenerateColumns = false, AllowUserToDeleteRows = false };
+
+        // Mono's DataGridView moves to the first row when its window is made or it gets a binding
+        // context; the focused row stays where it was.
+        internal class RowsGrid : DataGridView
+        {
+            internal bool Resetting;
+            internal Action Reset;
+            protected override void OnHandleCreated(EventArgs e) { Resetting = true; base.OnHandleCreated(e); Resetting = false; Reset?.Invoke(); }
+            protected override void OnBindingContextChanged(EventArgs e) { Resetting = true; base.OnBindingContextChanged(e); Resetting = false; Reset?.Invoke(); }
+        }
         object dataSource;
         BaseView mainView;
 
         public GridControl()
         {
             Controls.Add(Grid);
+            Grid.Reset = () => View?.SetFocusedRow(View.FocusedRowHandle, true, true);
             Grid.CurrentCellChanged += (s, e) =>
             {
+                if (Grid.Resetting) return;
                 View?.WriteBack();
                 if (Grid.CurrentCell != null) View?.SetFocusedRow(Grid.CurrentCell.RowIndex, false);
+                // A combo cell opens its editor at once, so one more click shows its items.
+                if (Grid.CurrentCell is DataGridViewComboBoxCell && !Grid.CurrentCell.ReadOnly) Grid.BeginEdit(false);
             };
             Grid.CellEndEdit += (s, e) => View?.WriteBack();
-            Grid.CurrentCellDirtyStateChanged += (s, e) =>
+            // A choice in a combo cell raises SelectedValueChanged once per edit of the cell (Mono's
+            // DataGridView reports the value again when the cell is left); a mouse choice is committed
+            // at once, a keyboard choice when the cell is left.
+            EventHandler commit = (s, e) => Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+            Grid.EditingControlShowing += (s, e) =>
             {
-                if (Grid.IsCurrentCellDirty && Grid.CurrentCell is DataGridViewComboBoxCell) Grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+                if (!(e.Control is ComboBox cb)) return;
+                cb.SelectionChangeCommitted -= commit;
+                cb.SelectionChangeCommitted += commit;
             };
+            Grid.CellBeginEdit += (s, e) => Grid[e.ColumnIndex, e.RowIndex].Tag = null;
             Grid.CellValueChanged += (s, e) =>
             {
                 if (e.RowIndex < 0 || !(Grid.Columns[e.ColumnIndex].Tag is GridColumn c) || !(c.ColumnEdit is RepositoryItemComboBox combo)) return;
-                object value = Grid[e.ColumnIndex, e.RowIndex].Value;
-                if (value == null) return;
+                var cell = Grid[e.ColumnIndex, e.RowIndex];
+                if (!combo.Items.Contains(cell.Value) || Equals(cell.Tag, cell.Value)) return;
+                cell.Tag = cell.Value;
                 View?.SetFocusedRow(e.RowIndex, false);
-                combo.RaiseSelectedValueChanged(value);
+                combo.RaiseSelectedValueChanged(cell.Value);
             };
             // A value the cell can't show stays as it is, without the default error dialog.
             Grid.DataError += (s, e) => e.ThrowException = false;
@@ -210,7 +232,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event FocusedRowChangedEventHandler FocusedRowChanged;
 
         DataView Data => GridControl?.DataView;
-        DataGridView Grid => GridControl?.Grid;
+        GridControl.RowsGrid Grid => GridControl?.Grid;
         public IReadOnlyList<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
 
         // Row handles are the DataGridView's row indexes (its new-row line excluded).
@@ -226,15 +248,15 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         public int FocusedRowHandle { get => focused; set => SetFocusedRow(value, true); }
 
-        internal void SetFocusedRow(int handle, bool moveGrid)
+        internal void SetFocusedRow(int handle, bool moveGrid, bool force = false)
         {
-            if (handle == focused) return;
+            if (handle == focused && !force) return;
             int prev = focused;
             focused = handle;
             var g = Grid;
             if (moveGrid && g != null && handle >= 0 && handle < g.Rows.Count && g.Columns.Count > 0)
                 g.CurrentCell = g.Rows[handle].Cells[0];
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
         }
 
         public DataRow GetDataRow(int rowHandle) =>
@@ -319,7 +341,9 @@ namespace DevExpress.XtraGrid.Views.Grid
                 g.Columns.Add(gc);
             }
             g.ReadOnly = !OptionsBehavior.Editable;
-            g.AllowUserToAddRows = OptionsBehavior.Editable;
+            // Rows can be added when the view is editable and some shown data column can be edited.
+            g.AllowUserToAddRows = OptionsBehavior.Editable &&
+                VisibleColumns.Any(c => c.FieldName != "" && !c.OptionsColumn.ReadOnly && c.OptionsColumn.AllowEdit);
             if (Appearance.Row.Font != null) g.DefaultCellStyle.Font = Appearance.Row.Font;
             if (Appearance.HeaderPanel.Font != null) g.ColumnHeadersDefaultCellStyle.Font = Appearance.HeaderPanel.Font;
             FillRows();
@@ -354,7 +378,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             writing = true;
             foreach (DataGridViewRow row in g.Rows)
             {
-                if (row.IsNewRow) continue;
+                // Rows still showing a replaced DataSource's rows are not written.
+                if (row.IsNewRow || row.Tag is DataRow old && old.Table != d.Table) continue;
                 var r = row.Tag as DataRow ?? d.Table.NewRow();
                 bool changed = false;
                 foreach (DataGridViewColumn c in g.Columns)
