@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraCharts;
 using Xunit;
@@ -40,12 +39,12 @@ namespace LanmeVel.Tests
             {
                 Gui.SignIn().btnDashboard.PerformClick();
                 frmDashboard d = Gui.Open<frmDashboard>();
-                Func<string, string> label = n => ((Control)typeof(frmDashboard).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d)).Text;
+                Func<string, string> label = n => Gui.Field<Control>(d, n).Text;
                 Assert.Equal(new[] { "3", "1", "1", "5", "6", "2", "8", "3", "2", "1", "6", "1", "1", "2", Y + " RSP" },
                     new[] { "lblTeachingCnt", "lblTeachingRelatedCnt", "lblNonTeachingCnt", "lblActivePersonnelTotal", "lblPlantillaFilledCount",
                         "lblUnfilled", "lblTotalPlantilla", "lblElementary", "lblJuniorHigh", "lblSeniorHigh", "lblTotalSchools",
                         "lblNewlyHired", "lblPromoted", "lblRSP", "lblRSPYear" }.Select(label));
-                Func<string, ChartControl> chart = n => (ChartControl)typeof(frmDashboard).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
+                Func<string, ChartControl> chart = n => Gui.Field<ChartControl>(d, n);
                 Assert.Equal(new[] { ": T-1|Teacher I=2", ": T-III|Teacher III=1" },
                     chart("chartControl1").Series.Select(s => s.Name + "|" + Points(s)).OrderBy(s => s));
                 Series[] lines = chart("chartControl2").Series.ToArray();

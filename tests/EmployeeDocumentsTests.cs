@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -19,9 +18,8 @@ namespace LanmeVel.Tests
 {
     public class EmployeeDocumentsTests
     {
-        static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        static void Click(object form, string button) => Field<SimpleButton>(form, button).PerformClick();
-        static GridView View(object form) => Field<GridView>(form, "gridView1");
+        static void Click(object form, string button) => Gui.Field<SimpleButton>(form, button).PerformClick();
+        static GridView View(object form) => Gui.Field<GridView>(form, "gridView1");
 
         // A small valid PDF of the given number of (blank) pages, written to a temp file.
         static string Pdf(int pages)
@@ -63,7 +61,7 @@ namespace LanmeVel.Tests
 
         // A choice (VIEW, UPDATE, UPDATE-INFO) in the grid's row combo on the focused row.
         static void Choose(frmEmployeeDocuments docs, string action) =>
-            Field<RepositoryItemComboBox>(docs, "repositoryItemComboBox1").RaiseSelectedValueChanged(action);
+            Gui.Field<RepositoryItemComboBox>(docs, "repositoryItemComboBox1").RaiseSelectedValueChanged(action);
 
         [Fact]
         public void AddStoresThePdfAndNeedsAFile()
@@ -74,15 +72,15 @@ namespace LanmeVel.Tests
                 string pdf = Pdf(1);
                 List<string> messages = Gui.Dialogs(() => Click(docs, "btnAdd"), f =>
                 {
-                    Field<LookUpEdit>(f, "lookUpDocType").EditValue = 2;
+                    Gui.Field<LookUpEdit>(f, "lookUpDocType").EditValue = 2;
                     Click(f, "btnSave");
                 });
                 Assert.Equal(new[] { "Please select a document type and a PDF file." }, messages);
 
                 Gui.Dialogs(() => Click(docs, "btnAdd"), f =>
                 {
-                    Field<LookUpEdit>(f, "lookUpDocType").EditValue = 2;
-                    Field<TextEdit>(f, "txtDescription").Text = "College";
+                    Gui.Field<LookUpEdit>(f, "lookUpDocType").EditValue = 2;
+                    Gui.Field<TextEdit>(f, "txtDescription").Text = "College";
                     Gui.PickFile(pdf, ((frmEmployeeDocumentsAdd)f).btnAdd.PerformClick);
                     Click(f, "btnSave");
                 });
@@ -114,8 +112,8 @@ namespace LanmeVel.Tests
                 string pdf = Pdf(2);
                 Choose(docs, "UPDATE");
                 frmEmployeeDocumentsAdd edit = Gui.Open<frmEmployeeDocumentsAdd>();
-                Assert.Equal("Old", Field<TextEdit>(edit, "txtDescription").Text);
-                Field<TextEdit>(edit, "txtDescription").Text = "New";
+                Assert.Equal("Old", Gui.Field<TextEdit>(edit, "txtDescription").Text);
+                Gui.Field<TextEdit>(edit, "txtDescription").Text = "New";
                 Gui.PickFile(pdf, edit.btnAdd.PerformClick);
                 Click(edit, "btnSave");
                 Assert.Equal("New", MainRow()["Description"]);
@@ -133,7 +131,7 @@ namespace LanmeVel.Tests
                 Choose(OpenDocuments(pdf), "UPDATE-INFO");
                 frmEmployeeDocumentsAdd edit = Gui.Open<frmEmployeeDocumentsAdd>();
                 Assert.False(edit.btnAdd.Enabled);
-                Field<LookUpEdit>(edit, "lookUpDocType").EditValue = 2;
+                Gui.Field<LookUpEdit>(edit, "lookUpDocType").EditValue = 2;
                 Click(edit, "btnSave");
                 Assert.Equal(2, MainRow()["DocType_ID"]);
                 Assert.Equal(File.ReadAllBytes(pdf), Stored(1));
@@ -147,9 +145,9 @@ namespace LanmeVel.Tests
             {
                 Db.Reset("tblschooldocuments_setup_static");
                 Db.Exec("INSERT INTO tblschooldocuments_setup_static (Name) VALUES ('Form 1')");
-                Field<BarItem>(Gui.SignIn(), "barButtonDocTypeSchool").PerformClick();
+                Gui.Field<BarItem>(Gui.SignIn(), "barButtonDocTypeSchool").PerformClick();
                 frmDocTypeSetup setup = Gui.Open<frmDocTypeSetup>();
-                DataTable types = (DataTable)Field<GridControl>(setup, "gridControl1").DataSource;
+                DataTable types = (DataTable)Gui.Field<GridControl>(setup, "gridControl1").DataSource;
                 types.Rows[0]["Name"] = "Form 137";
                 types.Rows.Add(DBNull.Value, "Form 138");
                 Click(setup, "btnSave");
@@ -169,9 +167,9 @@ namespace LanmeVel.Tests
                 Form1 main = Gui.SignIn();
                 List<string> messages = Gui.Dialogs(() =>
                 {
-                    Field<BarItem>(main, "btnBackUpDocs").PerformClick();
+                    Gui.Field<BarItem>(main, "btnBackUpDocs").PerformClick();
                     for (DateTime end = DateTime.Now.AddSeconds(30); main.barBackUp.Visibility != BarItemVisibility.Never && DateTime.Now < end;) Application.DoEvents();
-                }, f => Field<FolderBrowserDialog>(f, "owner").SelectedPath = dir, DialogResult.Yes);
+                }, f => Gui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = dir, DialogResult.Yes);
                 Assert.Equal(new[] { "Do you want to backup the file to : " + dir, "Successfully Backup PDF files" }, messages);
                 foreach (string k in kinds)
                     Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes($"{dir}/{k} Documents/{DateTime.Now:yyyyMM}/{k[0]}D1.pdf"));

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports.UI;
@@ -31,21 +30,16 @@ namespace LanmeVel.Tests
                 "('IT-4', 4, 1, 1, '2020-03-01'), ('IT-5', 0, 1, 1, '2014-05-10')");
         }
 
-        static T Member<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
-        }
-
         // Prints from frmPrintedReportsDate as Form1's menu item opens it; returns the report the viewer showed.
         static XtraReport Print(string menuItem, string from, string to, out List<string> messages)
         {
             Form1 main = Gui.SignIn();
-            Member<BarButtonItem>(main, menuItem).PerformClick();
+            Gui.Field<BarButtonItem>(main, menuItem).PerformClick();
             frmPrintedReportsDate f = Gui.Open<frmPrintedReportsDate>();
             f.dtpPeriodFrom.DateTime = DateTime.Parse(from);
             f.dtpPeriodTo.DateTime = DateTime.Parse(to);
             XtraReport rpt = null;
-            messages = Gui.Dialogs(() => Member<SimpleButton>(f, "btnPrint").PerformClick(),
+            messages = Gui.Dialogs(() => Gui.Field<SimpleButton>(f, "btnPrint").PerformClick(),
                 v => rpt = (XtraReport)((frmReportViewer)v).documentViewer1.DocumentSource);
             return rpt;
         }
@@ -127,7 +121,7 @@ namespace LanmeVel.Tests
             {
                 Gui.SignIn().btnNOSI.PerformClick();
                 frmEmployeeNOSI f = Gui.Open<frmEmployeeNOSI>();
-                DataTable dt = (DataTable)Member<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
+                DataTable dt = (DataTable)Gui.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
                 Assert.Equal(new[] { "IT-1 2 3 21000.00 2020-05-10", "IT-4 1 2 20500.50 2023-03-01" },
                     dt.Rows.Cast<DataRow>().Select(r => string.Format("{0} {1} {2} {3:0.00} {4:yyyy-MM-dd}",
                         r["ITEM_NO"], r["CurrentStep"], r["NextStep"], r["NextSalary"], r["DueDate"])));

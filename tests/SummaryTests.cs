@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using Xunit;
@@ -13,12 +12,12 @@ namespace LanmeVel.Tests
         /// <summary>Clicks the ribbon item (some are private fields of Form1) and reads the rows of the window it opens.</summary>
         static DataTable Open<T>(Form1 main, string item) where T : Form
         {
-            ((BarItem)typeof(Form1).GetField(item, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(main)).PerformClick();
+            Gui.Field<BarItem>(main, item).PerformClick();
             return Rows(Gui.Open<T>());
         }
 
         static DataTable Rows(Form f) =>
-            (DataTable)((DevExpress.XtraGrid.GridControl)typeof(frmSummaryGrid).GetField("gridControl1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f)).DataSource;
+            (DataTable)Gui.Field<DevExpress.XtraGrid.GridControl>(f, "gridControl1").DataSource;
 
         /// <summary>The rows as "a,b|c,d" over the given columns.</summary>
         static string Cells(DataTable t, params string[] columns) =>
@@ -85,7 +84,7 @@ namespace LanmeVel.Tests
                 DataTable before = Open<frmEmployeeServiceRecordsDetails>(Gui.SignIn(), "btnServiceRecordsDetails");
                 Assert.Equal(0, before.Rows.Count);
                 frmEmployeeServiceRecordsDetails f = Gui.Open<frmEmployeeServiceRecordsDetails>();
-                var lookUp = (DevExpress.XtraEditors.LookUpEdit)f.GetType().GetField("lookUpEmployee", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                var lookUp = Gui.Field<DevExpress.XtraEditors.LookUpEdit>(f, "lookUpEmployee");
                 Assert.Equal(2, lookUp.Items.Count);
                 lookUp.SelectedIndex = 0;
                 Assert.Equal("ADD,first|UPDATE,second", Cells(Rows(f), "Type", "History"));

@@ -114,6 +114,12 @@ namespace LanmeVel.Tests
             return Application.OpenForms.OfType<Form1>().Single();
         }
 
+        /// <summary>A field of an object, private ones too (designer code keeps most controls private).</summary>
+        public static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
         public static T Open<T>() where T : Form
         {
             Application.DoEvents();
