@@ -36,8 +36,9 @@ namespace LanmeVel.Tests
             Form1 main = Gui.SignIn();
             Gui.Field<BarButtonItem>(main, menuItem).PerformClick();
             frmPrintedReportsDate f = Gui.Open<frmPrintedReportsDate>();
-            f.dtpPeriodFrom.DateTime = DateTime.Parse(from);
-            f.dtpPeriodTo.DateTime = DateTime.Parse(to);
+            // As the calendar picks a day: it keeps the time of day the picker holds.
+            f.dtpPeriodFrom.Value = DateTime.Parse(from).Add(f.dtpPeriodFrom.Value.TimeOfDay);
+            f.dtpPeriodTo.Value = DateTime.Parse(to).Add(f.dtpPeriodTo.Value.TimeOfDay);
             XtraReport rpt = null;
             messages = Gui.Dialogs(() => Gui.Field<SimpleButton>(f, "btnPrint").PerformClick(),
                 v => rpt = (XtraReport)((frmReportViewer)v).documentViewer1.DocumentSource);
@@ -81,8 +82,15 @@ namespace LanmeVel.Tests
         }
 
         [Fact]
-        public void FromLaterThanToIsRefusedWithoutAReport()
+        public void OneDayPeriodReportsItsDueRowAndFromLaterThanToIsRefused()
         {
+            Seed();
+            Gui.Run(() =>
+            {
+                XtraReport rpt = Print("barButtonItem6", "2020-05-10", "2020-05-10", out List<string> messages);
+                Assert.Empty(messages);
+                Assert.Equal(new[] { "ALPHA" }, Field(rpt, "Lastname"));
+            });
             Gui.Run(() =>
             {
                 XtraReport rpt = Print("barButtonItem6", "2021-01-01", "2020-01-01", out List<string> messages);

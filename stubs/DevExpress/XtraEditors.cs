@@ -146,7 +146,7 @@ namespace DevExpress.XtraEditors
         {
             if (syncing) return;
             Format = DateTimePickerFormat.Short;
-            SetEditValue(Value);
+            SetEditValue(Value.Date);
         }
         protected override void OnValueChanged(EventArgs e) { base.OnValueChanged(e); TakePicked(); }
         protected override void OnCloseUp(EventArgs e) { base.OnCloseUp(e); TakePicked(); }
