@@ -52,7 +52,7 @@ namespace LanmeVel
             {
                 ChunkDB(i);
            
-                Task.Delay(3000);
+                Task.Delay(3000).Wait();
             }
 
             return true;

@@ -238,9 +238,11 @@ namespace LanmeVel
                 System.Net.ServicePointManager.SecurityProtocol = System.Net.SecurityProtocolType.Tls12;
                 System.Net.WebRequest request = System.Net.WebRequest.Create(url);
                 request.Timeout = 3000;
-                System.Net.WebResponse response = request.GetResponse();
-                System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream());
-                result = stream.ReadToEnd();
+                using (System.Net.WebResponse response = request.GetResponse())
+                using (System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream()))
+                {
+                    result = stream.ReadToEnd();
+                }
                 return result;
             }
             catch (Exception ex)
@@ -288,9 +290,11 @@ namespace LanmeVel
                 string result = "";
                 System.Net.WebRequest request = System.Net.WebRequest.Create("http://icanhazip.com");
                 request.Timeout = 2000;
-                System.Net.WebResponse response = request.GetResponse();
-                System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream());
-                result = stream.ReadToEnd();
+                using (System.Net.WebResponse response = request.GetResponse())
+                using (System.IO.StreamReader stream = new System.IO.StreamReader(response.GetResponseStream()))
+                {
+                    result = stream.ReadToEnd();
+                }
                 return result;
 
             }

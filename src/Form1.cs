@@ -184,22 +184,25 @@ namespace LanmeVel
                     {
                         using (MySqlBackup mb = new MySqlBackup(cmd))
                         {
-                            // The splash is shown before the export and closed only after the
-                            // success message box is dismissed. If the export throws, CloseForm is
-                            // not reached.
+                            // The splash is shown before the export and closed after the
+                            // success message box is dismissed, or when the export throws.
                             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(typeof(SplashScreen1));
-
-                            // MySqlBackup uses the command passed to its constructor, so the
-                            // connection is attached to that command and opened before
-                            // ExportToFile. Without this, the export has no open connection to
-                            // read from.
-                            cmd.Connection = conn;
-                            conn.Open();
-                            mb.ExportToFile(save.FileName);
-                            conn.Close();
-                            MessageBox.Show("Successfully BackUped!!");
-                            DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
-
+                            try
+                            {
+                                // MySqlBackup uses the command passed to its constructor, so the
+                                // connection is attached to that command and opened before
+                                // ExportToFile. Without this, the export has no open connection to
+                                // read from.
+                                cmd.Connection = conn;
+                                conn.Open();
+                                mb.ExportToFile(save.FileName);
+                                conn.Close();
+                                MessageBox.Show("Successfully BackUped!!");
+                            }
+                            finally
+                            {
+                                DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
+                            }
                         }
                     }
                 }
@@ -658,11 +661,10 @@ namespace LanmeVel
             BackupToFile f = new BackupToFile();
 
             FolderBrowserDialog folderDlg = new FolderBrowserDialog();
-            folderDlg.ShowDialog();
+            // Cancelling the folder dialog returns before the confirm prompt.
+            if (folderDlg.ShowDialog() != DialogResult.OK)
+                return;
 
-            // The dialog result is not checked. If the user cancels, SelectedPath is whatever the
-            // dialog held, which may be empty, and that value is still offered in the confirm
-            // prompt.
             string pathExport = folderDlg.SelectedPath;
 
 

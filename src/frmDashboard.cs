@@ -395,11 +395,11 @@ namespace LanmeVel
             chartControl1.SeriesNameTemplate.BeginText = ": ";
             chartControl1.Legend.AlignmentHorizontal = LegendAlignmentHorizontal.LeftOutside;
             chartControl1.Dock = DockStyle.Fill;
-            // These three sums expect each query to return at least one row. Over no rows Compute
-            // returns DBNull, which Convert.ToInt32 does not accept.
-            int totalActiveTeaching = Convert.ToInt32(dtActive.Compute("Sum(NoOfPersonnel)", string.Empty));
-            int totalActiveTeachingRelated = Convert.ToInt32(dtActiveRel.Compute("Sum(NoOfPersonnel)", string.Empty));
-            int totalActiveNonTeaching = Convert.ToInt32(dtActiveNonTeaching.Compute("Sum(NoOfPersonnel)", string.Empty));
+            // A group with no rows counts 0: over no rows Compute returns DBNull, which
+            // Convert.ToInt32 does not accept.
+            int totalActiveTeaching = dtActive.Rows.Count == 0 ? 0 : Convert.ToInt32(dtActive.Compute("Sum(NoOfPersonnel)", string.Empty));
+            int totalActiveTeachingRelated = dtActiveRel.Rows.Count == 0 ? 0 : Convert.ToInt32(dtActiveRel.Compute("Sum(NoOfPersonnel)", string.Empty));
+            int totalActiveNonTeaching = dtActiveNonTeaching.Rows.Count == 0 ? 0 : Convert.ToInt32(dtActiveNonTeaching.Compute("Sum(NoOfPersonnel)", string.Empty));
             lblTeachingCnt.Text = totalActiveTeaching.ToString("N0");
             lblNonTeachingCnt.Text = totalActiveNonTeaching.ToString("N0");
             lblTeachingRelatedCnt.Text = totalActiveTeachingRelated.ToString("N0");
@@ -423,6 +423,7 @@ namespace LanmeVel
             DataRow[] schoolRows;
             schoolRows = dtSchools.Select();
             int iTotalSchools = 0;
+            lblElementary.Text = lblJuniorHigh.Text = lblSeniorHigh.Text = "0";
 
             foreach(DataRow rows in schoolRows)
             {
@@ -432,8 +433,7 @@ namespace LanmeVel
                         lblElementary.Text = rows["Schools"].ToString();
                         // Convert.ToUInt16 accepts counts up to 65,535 and throws
                         // OverflowException above that. A classification with no schools returns
-                        // no row, so its label keeps the text set in InitializeComponent and adds
-                        // nothing to the total.
+                        // no row, so its label keeps the 0 set above and adds nothing to the total.
                         iTotalSchools = iTotalSchools + Convert.ToUInt16(rows["Schools"]);
                         break;
                     case "JUNIOR HIGH SCHOOL":
@@ -447,7 +447,7 @@ namespace LanmeVel
                 }
             }
             // The total adds only the rows matched by a case, so it equals the sum of the three
-            // level labels that were set.
+            // level labels.
             lblTotalSchools.Text = iTotalSchools.ToString("N0");
 
             // RSP
@@ -455,12 +455,13 @@ namespace LanmeVel
             DataRow[] rspRows;
             rspRows = dtRSP.Select();
             int iRSP = 0;
+            lblNewlyHired.Text = lblPromoted.Text = "0";
 
             foreach (DataRow rows in rspRows)
             {
                 // Only the two named types add to iRSP. The NULL-Type group converts to an empty
-                // string and matches no case. A type with no row leaves its label at the text set
-                // in InitializeComponent.
+                // string and matches no case. A type with no row leaves its label at the 0 set
+                // above.
                 switch (rows["Type"].ToString())
                 {
                     case "NEWLY HIRED":

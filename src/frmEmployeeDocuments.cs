@@ -103,6 +103,7 @@ namespace LanmeVel
             };
             // Modal, so this form stays blocked until the add form closes.
             add.ShowDialog();
+            add.Dispose();
         }
 
         private void repositoryItemComboBox1_SelectedValueChanged(object sender, EventArgs e)

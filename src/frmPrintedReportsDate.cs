@@ -104,6 +104,8 @@ namespace LanmeVel
                 // The viewer opens modally, so this method does not return until the viewer is
                 // closed.
                 rptViewer.ShowDialog();
+                rptViewer.Dispose();
+                rpt.Dispose();
             }
         }
         private void loyaltyAward()
@@ -187,6 +189,8 @@ namespace LanmeVel
                 rptViewer.documentViewer1.DocumentSource = rpt;
                 rpt.CreateDocument();
                 rptViewer.ShowDialog();
+                rptViewer.Dispose();
+                rpt.Dispose();
             }
         }
 
@@ -205,8 +209,9 @@ namespace LanmeVel
                 loyaltyAward();
             }
             // This line runs only after any report viewer has been closed, because that viewer is
-            // modal.
-            this.Close();
+            // modal. A refused period keeps the form open so the dates can be changed.
+            if (dtpPeriodFrom.DateTime <= dtpPeriodTo.DateTime)
+                this.Close();
         }
 
 

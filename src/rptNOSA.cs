@@ -532,7 +532,7 @@ namespace LanmeVel
             this.xrLabel34,
             this.lblItemNo,
             this.xrLabel32});
-            this.PageHeader.HeightF = 1058.917F;
+            this.PageHeader.HeightF = 1019F;
             this.PageHeader.Name = "PageHeader";
             // 
             // xrLine1

@@ -111,6 +111,10 @@ namespace LanmeVel.Tests
             Gui.Run(() =>
             {
                 Form1 main = Gui.SignIn();
+                // An export that fails still closes its splash, so the next window opens.
+                Assert.ThrowsAny<IOException>(() => Gui.PickFile("/dev/full", main.btnBackUp.PerformClick));
+                main.btnPlantilla.PerformClick();
+                Gui.Open<frmPlantilla>();
                 List<string> texts = Gui.PickFile(file, main.btnBackUp.PerformClick);
                 Assert.Equal(new[] { "Do you want to BackUp the Database", "Successfully BackUped!!" }, texts);
             });

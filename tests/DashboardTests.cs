@@ -54,6 +54,26 @@ namespace LanmeVel.Tests
             });
         }
 
+        // Teaching and related groups and this year's RSP types have no rows: they count 0.
+        [Fact]
+        public void DashboardCountsEmptyGroupsAsZero()
+        {
+            Db.Reset("tblitem", "tblemployee", "tblposition", "tblsalarygradestep", "tblitemlocation", "tblschool");
+            Db.Exec("INSERT INTO tblitemlocation (ID, Name) VALUES (1, 'Division Office')",
+                "INSERT INTO tblsalarygradestep (ID, SalaryGrade_ID, Step) VALUES (1, 1, 1)",
+                "INSERT INTO tblposition (ID, Name) VALUES (1, 'Administrative Aide I')",
+                "INSERT INTO tblemployee (ID, Status, DateOriginalAppointment) VALUES (1, 'REG./PERM.', '2018-02-01')",
+                "INSERT INTO tblitem (ID, Name, Employee_ID, Position_ID, SalaryGradeStep_ID, ItemLocation_ID, AppointmentDate) VALUES (1, 'I-1', 1, 1, 1, 1, '2018-02-01')");
+            Gui.Run(() =>
+            {
+                Gui.SignIn().btnDashboard.PerformClick();
+                frmDashboard d = Gui.Open<frmDashboard>();
+                Assert.Equal(new[] { "0", "0", "1", "1", "0", "0", "0" },
+                    new[] { "lblTeachingCnt", "lblTeachingRelatedCnt", "lblNonTeachingCnt", "lblActivePersonnelTotal", "lblNewlyHired", "lblPromoted", "lblRSP" }
+                        .Select(n => Gui.Field<Control>(d, n).Text));
+            });
+        }
+
         // Only rows above the queries' cut-offs (8895 employee, 3746 item history) are listed.
         [Fact]
         public void HistoryLogsListEmployeeAndItemRows()

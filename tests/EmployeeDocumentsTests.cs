@@ -169,7 +169,7 @@ namespace LanmeVel.Tests
                 {
                     Gui.Field<BarItem>(main, "btnBackUpDocs").PerformClick();
                     for (DateTime end = DateTime.Now.AddSeconds(30); main.barBackUp.Visibility != BarItemVisibility.Never && DateTime.Now < end;) Application.DoEvents();
-                }, f => Gui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = dir, DialogResult.Yes);
+                }, f => { Gui.Field<FolderBrowserDialog>(f, "owner").SelectedPath = dir; f.AcceptButton.PerformClick(); }, DialogResult.Yes);
                 Assert.Equal(new[] { "Do you want to backup the file to : " + dir, "Successfully Backup PDF files" }, messages);
                 foreach (string k in kinds)
                     Assert.Equal(File.ReadAllBytes(pdf), File.ReadAllBytes($"{dir}/{k} Documents/{DateTime.Now:yyyyMM}/{k[0]}D1.pdf"));

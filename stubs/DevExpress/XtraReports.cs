@@ -264,7 +264,7 @@ namespace DevExpress.XtraReports.UI
             float y = 0, firstDetailY = 0;
 
             // Prints a band's controls with the band's top at `at`. A band taller than the room left
-            // only moves y down to the end of that room (NOSA's page header is taller than the page).
+            // only moves y down to the end of that room.
             void PrintBand(Band band, DataRow row, float at)
             {
                 foreach (XRControl c in band.Controls)
