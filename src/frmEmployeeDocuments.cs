@@ -37,7 +37,7 @@ namespace LanmeVel
         public TextEdit txtAgencyID;
         private LabelControl labelControl2;
         public TextEdit txtDeployment;
-        private LabelControl txt;
+        private LabelControl lblDeployment;
         public TextEdit txtItemNo;
         private LabelControl labelControl3;
         public TextEdit txtMiddlename;
@@ -68,18 +68,18 @@ namespace LanmeVel
             this.btnAdd.Enabled = (bool) table.Rows[0]["ADD"];
             // The Access value is split on commas, so "VIEW,UPDATE" offers two choices. Only VIEW,
             // UPDATE and UPDATE-INFO trigger an action below; any other entry does nothing.
-            string[] collection = table.Rows[0]["Access"].ToString().Split(new char[] { ',' });
-            this.repositoryItemComboBox1.Items.AddRange(collection);
+            string[] access = table.Rows[0]["Access"].ToString().Split(new char[] { ',' });
+            this.repositoryItemComboBox1.Items.AddRange(access);
         }
 
         public void frmEmployeeDocuments_Load(object sender, EventArgs e)
         {
             Database database = new Database();
             DataTable table = new DataTable();
-            string text = " SELECT \r\n                       E.Lastname \r\n                      ,E.Firstname \r\n                      ,E.Middlename \r\n                      ,E.EmployeeId\r\n                      ,I.Name as ItemNo\r\n                      ,S.Name as Deployment\r\n                    FROM tblemployee E\r\n                    LEFT JOIN tblItem I ON I.Employee_ID = E.ID\r\n                    LEFT JOIN tblSchool S ON S.ID = E.School_ID \r\n                    WHERE E.ID = {0} ";
+            string strEmployeeQuery = " SELECT \r\n                       E.Lastname \r\n                      ,E.Firstname \r\n                      ,E.Middlename \r\n                      ,E.EmployeeId\r\n                      ,I.Name as ItemNo\r\n                      ,S.Name as Deployment\r\n                    FROM tblemployee E\r\n                    LEFT JOIN tblItem I ON I.Employee_ID = E.ID\r\n                    LEFT JOIN tblSchool S ON S.ID = E.School_ID \r\n                    WHERE E.ID = {0} ";
             // LEFT JOINs keep the employee row when there is no item or school; those fields then
             // come back as DBNull, and ToString gives an empty box.
-            table = database.query(string.Format(text, this.EmployeeId));
+            table = database.query(string.Format(strEmployeeQuery, this.EmployeeId));
             this.txtLastname.Text = table.Rows[0]["Lastname"].ToString();
             this.txtFirstname.Text = table.Rows[0]["Firstname"].ToString();
             this.txtMiddlename.Text = table.Rows[0]["Middlename"].ToString();
@@ -123,27 +123,27 @@ namespace LanmeVel
 
                     case "UPDATE":
                     {
-                        frmEmployeeDocumentsAdd add2 = new frmEmployeeDocumentsAdd(this) {
+                        frmEmployeeDocumentsAdd update = new frmEmployeeDocumentsAdd(this) {
                             DocId = (int) this.gridView1.GetFocusedRowCellValue("ID"),
                             EmployeeId = this.EmployeeId,
                             mode = "UPDATE"
                         };
                         // Non-modal, so this grid stays usable while the update form is open.
-                        add2.Show();
-                        add2.loadUpdate();
+                        update.Show();
+                        update.loadUpdate();
                         break;
                     }
                     case "UPDATE-INFO":
                     {
-                        frmEmployeeDocumentsAdd add = new frmEmployeeDocumentsAdd(this) {
+                        frmEmployeeDocumentsAdd updateInfo = new frmEmployeeDocumentsAdd(this) {
                             DocId = (int) this.gridView1.GetFocusedRowCellValue("ID"),
                             EmployeeId = this.EmployeeId,
                             mode = "UPDATE"
                         };
                         // Same as UPDATE, except the update form's btnAdd is disabled.
-                        add.btnAdd.Enabled = false;
-                        add.Show();
-                        add.loadUpdate();
+                        updateInfo.btnAdd.Enabled = false;
+                        updateInfo.Show();
+                        updateInfo.loadUpdate();
                         break;
                     }
                 }
@@ -166,27 +166,27 @@ namespace LanmeVel
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmEmployeeDocuments));
-            EditorButtonImageOptions options = new EditorButtonImageOptions();
+            EditorButtonImageOptions editorButtonImageOptions1 = new EditorButtonImageOptions();
             SerializableAppearanceObject appearance = new SerializableAppearanceObject();
             SerializableAppearanceObject defaultAppearance = new SerializableAppearanceObject();
             SerializableAppearanceObject hotAppearance = new SerializableAppearanceObject();
             SerializableAppearanceObject pressedAppearance = new SerializableAppearanceObject();
             EditorButtonImageOptions editorButtonImageOptions2 = new EditorButtonImageOptions();
-            SerializableAppearanceObject serializableAppearanceObject = new SerializableAppearanceObject();
+            SerializableAppearanceObject serializableAppearanceObject1 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject2 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject3 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject4 = new SerializableAppearanceObject();
-            EditorButtonImageOptions options2 = new EditorButtonImageOptions();
+            EditorButtonImageOptions editorButtonImageOptions3 = new EditorButtonImageOptions();
             SerializableAppearanceObject serializableAppearanceObject5 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject6 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject7 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject8 = new SerializableAppearanceObject();
-            EditorButtonImageOptions options4 = new EditorButtonImageOptions();
+            EditorButtonImageOptions editorButtonImageOptions4 = new EditorButtonImageOptions();
             SerializableAppearanceObject serializableAppearanceObject13 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject14 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject15 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject16 = new SerializableAppearanceObject();
-            EditorButtonImageOptions options5 = new EditorButtonImageOptions();
+            EditorButtonImageOptions editorButtonImageOptions5 = new EditorButtonImageOptions();
             SerializableAppearanceObject serializableAppearanceObject17 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject18 = new SerializableAppearanceObject();
             SerializableAppearanceObject serializableAppearanceObject19 = new SerializableAppearanceObject();
@@ -195,7 +195,7 @@ namespace LanmeVel
             this.txtAgencyID = new TextEdit();
             this.labelControl2 = new LabelControl();
             this.txtDeployment = new TextEdit();
-            this.txt = new LabelControl();
+            this.lblDeployment = new LabelControl();
             this.txtItemNo = new TextEdit();
             this.labelControl3 = new LabelControl();
             this.txtMiddlename = new TextEdit();
@@ -242,13 +242,13 @@ namespace LanmeVel
             ((ISupportInitialize) this.repositoryItemButtonEdit1).BeginInit();
             ((ISupportInitialize) this.repositoryItemButtonUpload).BeginInit();
             ((ISupportInitialize) this.repositoryItemButtonEdit2).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.groupControl3.AppearanceCaption.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.groupControl3.AppearanceCaption.Options.UseFont = true;
             this.groupControl3.Controls.Add(this.txtAgencyID);
             this.groupControl3.Controls.Add(this.labelControl2);
             this.groupControl3.Controls.Add(this.txtDeployment);
-            this.groupControl3.Controls.Add(this.txt);
+            this.groupControl3.Controls.Add(this.lblDeployment);
             this.groupControl3.Controls.Add(this.txtItemNo);
             this.groupControl3.Controls.Add(this.labelControl3);
             this.groupControl3.Controls.Add(this.txtMiddlename);
@@ -259,112 +259,112 @@ namespace LanmeVel
             this.groupControl3.Controls.Add(this.labelControl16);
             this.groupControl3.Location = new System.Drawing.Point(13, 11);
             this.groupControl3.Name = "groupControl3";
-            this.groupControl3.Size = new System.Drawing.Size(0x31c, 120);
+            this.groupControl3.Size = new System.Drawing.Size(796, 120);
             this.groupControl3.TabIndex = 30;
             this.groupControl3.Text = "Personal Information";
-            this.txtAgencyID.Location = new System.Drawing.Point(0x20e, 0x57);
+            this.txtAgencyID.Location = new System.Drawing.Point(526, 87);
             this.txtAgencyID.Name = "txtAgencyID";
             this.txtAgencyID.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtAgencyID.Properties.Appearance.Options.UseFont = true;
             this.txtAgencyID.Properties.ReadOnly = true;
-            this.txtAgencyID.Size = new System.Drawing.Size(0xe9, 0x16);
+            this.txtAgencyID.Size = new System.Drawing.Size(233, 22);
             this.txtAgencyID.TabIndex = 40;
             this.labelControl2.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
             this.labelControl2.Appearance.Options.UseFont = true;
-            this.labelControl2.Location = new System.Drawing.Point(0x1aa, 0x5a);
+            this.labelControl2.Location = new System.Drawing.Point(426, 90);
             this.labelControl2.Name = "labelControl2";
             this.labelControl2.Size = new System.Drawing.Size(60, 13);
-            this.labelControl2.TabIndex = 0x29;
+            this.labelControl2.TabIndex = 41;
             this.labelControl2.Text = "Agency ID";
-            this.txtDeployment.Location = new System.Drawing.Point(0x20e, 0x3d);
+            this.txtDeployment.Location = new System.Drawing.Point(526, 61);
             this.txtDeployment.Name = "txtDeployment";
             this.txtDeployment.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtDeployment.Properties.Appearance.Options.UseFont = true;
             this.txtDeployment.Properties.ReadOnly = true;
-            this.txtDeployment.Size = new System.Drawing.Size(0xe9, 0x16);
-            this.txtDeployment.TabIndex = 0x25;
-            this.txt.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
-            this.txt.Appearance.Options.UseFont = true;
-            this.txt.Location = new System.Drawing.Point(0x1aa, 0x41);
-            this.txt.Name = "txt";
-            this.txt.Size = new System.Drawing.Size(0x45, 13);
-            this.txt.TabIndex = 0x27;
-            this.txt.Text = "Deployment";
-            this.txtItemNo.Location = new System.Drawing.Point(0x20e, 0x21);
+            this.txtDeployment.Size = new System.Drawing.Size(233, 22);
+            this.txtDeployment.TabIndex = 37;
+            this.lblDeployment.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
+            this.lblDeployment.Appearance.Options.UseFont = true;
+            this.lblDeployment.Location = new System.Drawing.Point(426, 65);
+            this.lblDeployment.Name = "lblDeployment";
+            this.lblDeployment.Size = new System.Drawing.Size(69, 13);
+            this.lblDeployment.TabIndex = 39;
+            this.lblDeployment.Text = "Deployment";
+            this.txtItemNo.Location = new System.Drawing.Point(526, 33);
             this.txtItemNo.Name = "txtItemNo";
             this.txtItemNo.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtItemNo.Properties.Appearance.Options.UseFont = true;
             this.txtItemNo.Properties.ReadOnly = true;
-            this.txtItemNo.Size = new System.Drawing.Size(0xe9, 0x16);
-            this.txtItemNo.TabIndex = 0x24;
+            this.txtItemNo.Size = new System.Drawing.Size(233, 22);
+            this.txtItemNo.TabIndex = 36;
             this.labelControl3.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
             this.labelControl3.Appearance.Options.UseFont = true;
-            this.labelControl3.Location = new System.Drawing.Point(0x1aa, 0x26);
+            this.labelControl3.Location = new System.Drawing.Point(426, 38);
             this.labelControl3.Name = "labelControl3";
-            this.labelControl3.Size = new System.Drawing.Size(0x2e, 13);
-            this.labelControl3.TabIndex = 0x26;
+            this.labelControl3.Size = new System.Drawing.Size(46, 13);
+            this.labelControl3.TabIndex = 38;
             this.labelControl3.Text = "Item No";
-            this.txtMiddlename.Location = new System.Drawing.Point(0x88, 0x56);
+            this.txtMiddlename.Location = new System.Drawing.Point(136, 86);
             this.txtMiddlename.Name = "txtMiddlename";
             this.txtMiddlename.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtMiddlename.Properties.Appearance.Options.UseFont = true;
             this.txtMiddlename.Properties.ReadOnly = true;
-            this.txtMiddlename.Size = new System.Drawing.Size(0xe9, 0x16);
-            this.txtMiddlename.TabIndex = 0x22;
+            this.txtMiddlename.Size = new System.Drawing.Size(233, 22);
+            this.txtMiddlename.TabIndex = 34;
             this.labelControl1.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
             this.labelControl1.Appearance.Options.UseFont = true;
-            this.labelControl1.Location = new System.Drawing.Point(0x1a, 90);
+            this.labelControl1.Location = new System.Drawing.Point(26, 90);
             this.labelControl1.Name = "labelControl1";
-            this.labelControl1.Size = new System.Drawing.Size(0x44, 13);
-            this.labelControl1.TabIndex = 0x23;
+            this.labelControl1.Size = new System.Drawing.Size(68, 13);
+            this.labelControl1.TabIndex = 35;
             this.labelControl1.Text = "Middlename";
-            this.txtFirstname.Location = new System.Drawing.Point(0x88, 0x3b);
+            this.txtFirstname.Location = new System.Drawing.Point(136, 59);
             this.txtFirstname.Name = "txtFirstname";
             this.txtFirstname.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtFirstname.Properties.Appearance.Options.UseFont = true;
             this.txtFirstname.Properties.ReadOnly = true;
-            this.txtFirstname.Size = new System.Drawing.Size(0xe9, 0x16);
-            this.txtFirstname.TabIndex = 0x1f;
+            this.txtFirstname.Size = new System.Drawing.Size(233, 22);
+            this.txtFirstname.TabIndex = 31;
             this.labelControl15.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
             this.labelControl15.Appearance.Options.UseFont = true;
-            this.labelControl15.Location = new System.Drawing.Point(0x1a, 0x3f);
+            this.labelControl15.Location = new System.Drawing.Point(26, 63);
             this.labelControl15.Name = "labelControl15";
-            this.labelControl15.Size = new System.Drawing.Size(0x38, 13);
-            this.labelControl15.TabIndex = 0x21;
+            this.labelControl15.Size = new System.Drawing.Size(56, 13);
+            this.labelControl15.TabIndex = 33;
             this.labelControl15.Text = "Firstname";
-            this.txtLastname.Location = new System.Drawing.Point(0x88, 0x1f);
+            this.txtLastname.Location = new System.Drawing.Point(136, 31);
             this.txtLastname.Name = "txtLastname";
             this.txtLastname.Properties.Appearance.Font = new System.Drawing.Font("Arial", 9f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.txtLastname.Properties.Appearance.Options.UseFont = true;
             this.txtLastname.Properties.ReadOnly = true;
-            this.txtLastname.Size = new System.Drawing.Size(0xe9, 0x16);
+            this.txtLastname.Size = new System.Drawing.Size(233, 22);
             this.txtLastname.TabIndex = 30;
             this.labelControl16.Appearance.Font = new System.Drawing.Font("Verdana", 8.25f);
             this.labelControl16.Appearance.Options.UseFont = true;
-            this.labelControl16.Location = new System.Drawing.Point(0x1a, 0x24);
+            this.labelControl16.Location = new System.Drawing.Point(26, 36);
             this.labelControl16.Name = "labelControl16";
-            this.labelControl16.Size = new System.Drawing.Size(0x37, 13);
-            this.labelControl16.TabIndex = 0x20;
+            this.labelControl16.Size = new System.Drawing.Size(55, 13);
+            this.labelControl16.TabIndex = 32;
             this.labelControl16.Text = "Lastname";
             this.groupControl5.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.groupControl5.AppearanceCaption.Font = new System.Drawing.Font("Arial", 9.75f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.groupControl5.AppearanceCaption.Options.UseFont = true;
             this.groupControl5.Controls.Add(this.btnAdd);
             this.groupControl5.Controls.Add(this.gridControl1);
-            this.groupControl5.Location = new System.Drawing.Point(12, 0x88);
+            this.groupControl5.Location = new System.Drawing.Point(12, 136);
             this.groupControl5.Name = "groupControl5";
-            this.groupControl5.Size = new System.Drawing.Size(0x31d, 300);
-            this.groupControl5.TabIndex = 0x1d;
+            this.groupControl5.Size = new System.Drawing.Size(797, 300);
+            this.groupControl5.TabIndex = 29;
             this.groupControl5.Text = "Documents";
             this.btnAdd.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.btnAdd.Appearance.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
             this.btnAdd.Appearance.Options.UseFont = true;
             this.btnAdd.Enabled = false;
             this.btnAdd.ImageOptions.SvgImage = (SvgImage) resources.GetObject("btnAdd.ImageOptions.SvgImage");
-            this.btnAdd.Location = new System.Drawing.Point(0x2b4, 260);
+            this.btnAdd.Location = new System.Drawing.Point(692, 260);
             this.btnAdd.Name = "btnAdd";
-            this.btnAdd.Size = new System.Drawing.Size(100, 0x23);
-            this.btnAdd.TabIndex = 0x20;
+            this.btnAdd.Size = new System.Drawing.Size(100, 35);
+            this.btnAdd.TabIndex = 32;
             this.btnAdd.Text = "ADD";
             this.btnAdd.Click += new EventHandler(this.btnAdd_Click);
             this.gridControl1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
@@ -372,7 +372,7 @@ namespace LanmeVel
             this.gridControl1.MainView = this.gridView1;
             this.gridControl1.Name = "gridControl1";
             this.gridControl1.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] { this.repositoryItemLookUpEdit1, this.repositoryItemButtonEdit1, this.repositoryItemButtonUpload, this.repositoryItemButtonDownload, this.repositoryItemButtonEdit2, this.repositoryItemButtonEdit3, this.repositoryItemComboBox1 });
-            this.gridControl1.Size = new System.Drawing.Size(0x313, 0xe5);
+            this.gridControl1.Size = new System.Drawing.Size(787, 229);
             this.gridControl1.TabIndex = 10;
             this.gridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridView1 });
             this.gridView1.Appearance.HeaderPanel.Font = new System.Drawing.Font("Arial", 8.25f);
@@ -398,14 +398,14 @@ namespace LanmeVel
             this.gridColumn1.OptionsColumn.ReadOnly = true;
             this.gridColumn1.Visible = true;
             this.gridColumn1.VisibleIndex = 0;
-            this.gridColumn1.Width = 0x25;
+            this.gridColumn1.Width = 37;
             this.gridColumn10.Caption = "DOCUMENT TYPE";
             this.gridColumn10.FieldName = "DocumentType";
             this.gridColumn10.Name = "gridColumn10";
             this.gridColumn10.OptionsColumn.ReadOnly = true;
             this.gridColumn10.Visible = true;
             this.gridColumn10.VisibleIndex = 2;
-            this.gridColumn10.Width = 0x61;
+            this.gridColumn10.Width = 97;
             this.gridColumn11.Caption = "DESCRIPTION";
             this.gridColumn11.FieldName = "Description";
             this.gridColumn11.Name = "gridColumn11";
@@ -427,10 +427,10 @@ namespace LanmeVel
             this.gridColumn4.ColumnEdit = this.repositoryItemButtonDownload;
             this.gridColumn4.FieldName = "Leave";
             this.gridColumn4.Name = "gridColumn4";
-            this.gridColumn4.Width = 0x65;
+            this.gridColumn4.Width = 101;
             this.repositoryItemButtonDownload.AutoHeight = false;
-            options.Image = (Image) resources.GetObject("editorButtonImageOptions1.Image");
-            options.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            editorButtonImageOptions1.Image = (Image) resources.GetObject("editorButtonImageOptions1.Image");
+            editorButtonImageOptions1.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             appearance.Options.UseImage = true;
             appearance.Options.UseTextOptions = true;
             defaultAppearance.Options.UseImage = true;
@@ -439,7 +439,7 @@ namespace LanmeVel
             hotAppearance.Options.UseTextOptions = true;
             pressedAppearance.Options.UseImage = true;
             pressedAppearance.Options.UseTextOptions = true;
-            this.repositoryItemButtonDownload.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "download", -1, true, true, false, options, new DevExpress.Utils.KeyShortcut(Keys.None), appearance, defaultAppearance, hotAppearance, pressedAppearance, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
+            this.repositoryItemButtonDownload.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "download", -1, true, true, false, editorButtonImageOptions1, new DevExpress.Utils.KeyShortcut(Keys.None), appearance, defaultAppearance, hotAppearance, pressedAppearance, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
             this.repositoryItemButtonDownload.Name = "repositoryItemButtonDownload";
             this.repositoryItemButtonDownload.TextEditStyle = TextEditStyles.HideTextEditor;
             this.gridColumn3.Caption = "View";
@@ -448,14 +448,14 @@ namespace LanmeVel
             this.repositoryItemButtonEdit3.AutoHeight = false;
             editorButtonImageOptions2.Image = (Image) resources.GetObject("editorButtonImageOptions2.Image");
             editorButtonImageOptions2.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.repositoryItemButtonEdit3.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "View", -1, true, true, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
+            this.repositoryItemButtonEdit3.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "View", -1, true, true, false, editorButtonImageOptions2, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject1, serializableAppearanceObject2, serializableAppearanceObject3, serializableAppearanceObject4, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
             this.repositoryItemButtonEdit3.Name = "repositoryItemButtonEdit3";
             this.repositoryItemButtonEdit3.TextEditStyle = TextEditStyles.HideTextEditor;
             this.gridColumn5.ColumnEdit = this.repositoryItemComboBox1;
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;
-            this.gridColumn5.Width = 0x20;
+            this.gridColumn5.Width = 32;
             this.repositoryItemComboBox1.AutoHeight = false;
             this.repositoryItemComboBox1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.repositoryItemComboBox1.Name = "repositoryItemComboBox1";
@@ -465,13 +465,13 @@ namespace LanmeVel
             this.repositoryItemLookUpEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Combo) });
             this.repositoryItemLookUpEdit1.Name = "repositoryItemLookUpEdit1";
             this.repositoryItemButtonEdit1.AutoHeight = false;
-            options2.Image = (Image) resources.GetObject("editorButtonImageOptions3.Image");
-            this.repositoryItemButtonEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "", -1, true, true, false, options2, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
+            editorButtonImageOptions3.Image = (Image) resources.GetObject("editorButtonImageOptions3.Image");
+            this.repositoryItemButtonEdit1.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions3, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject5, serializableAppearanceObject6, serializableAppearanceObject7, serializableAppearanceObject8, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
             this.repositoryItemButtonEdit1.Name = "repositoryItemButtonEdit1";
             this.repositoryItemButtonEdit1.TextEditStyle = TextEditStyles.HideTextEditor;
             this.repositoryItemButtonUpload.AutoHeight = false;
-            options4.Image = (Image) resources.GetObject("editorButtonImageOptions4.Image");
-            options4.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            editorButtonImageOptions4.Image = (Image) resources.GetObject("editorButtonImageOptions4.Image");
+            editorButtonImageOptions4.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             serializableAppearanceObject13.Image = (Image) resources.GetObject("serializableAppearanceObject13.Image");
             serializableAppearanceObject13.Options.UseImage = true;
             serializableAppearanceObject13.Options.UseTextOptions = true;
@@ -484,24 +484,24 @@ namespace LanmeVel
             serializableAppearanceObject16.Image = (Image) resources.GetObject("serializableAppearanceObject16.Image");
             serializableAppearanceObject16.Options.UseImage = true;
             serializableAppearanceObject16.Options.UseTextOptions = true;
-            this.repositoryItemButtonUpload.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "upload", -1, true, true, true, options4, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
+            this.repositoryItemButtonUpload.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "upload", -1, true, true, true, editorButtonImageOptions4, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject13, serializableAppearanceObject14, serializableAppearanceObject15, serializableAppearanceObject16, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
             this.repositoryItemButtonUpload.Name = "repositoryItemButtonUpload";
             this.repositoryItemButtonUpload.TextEditStyle = TextEditStyles.HideTextEditor;
             this.repositoryItemButtonEdit2.AutoHeight = false;
-            options5.Image = (Image) resources.GetObject("editorButtonImageOptions5.Image");
-            options5.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            this.repositoryItemButtonEdit2.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "", -1, true, true, false, options5, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
+            editorButtonImageOptions5.Image = (Image) resources.GetObject("editorButtonImageOptions5.Image");
+            editorButtonImageOptions5.Location = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            this.repositoryItemButtonEdit2.Buttons.AddRange(new EditorButton[] { new EditorButton(ButtonPredefines.Glyph, "", -1, true, true, false, editorButtonImageOptions5, new DevExpress.Utils.KeyShortcut(Keys.None), serializableAppearanceObject17, serializableAppearanceObject18, serializableAppearanceObject19, serializableAppearanceObject20, "", null, null, DevExpress.Utils.ToolTipAnchor.Default) });
             this.repositoryItemButtonEdit2.Name = "repositoryItemButtonEdit2";
             this.repositoryItemButtonEdit2.TextEditStyle = TextEditStyles.HideTextEditor;
-            base.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
-            base.AutoScaleMode = AutoScaleMode.Font;
-            base.ClientSize = new System.Drawing.Size(0x335, 0x1bf);
-            base.Controls.Add(this.groupControl3);
-            base.Controls.Add(this.groupControl5);
-            base.Name = "frmEmployeeDocuments";
-            base.StartPosition = FormStartPosition.CenterScreen;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6f, 13f);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(821, 447);
+            this.Controls.Add(this.groupControl3);
+            this.Controls.Add(this.groupControl5);
+            this.Name = "frmEmployeeDocuments";
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Employee Documents";
-            base.Load += new EventHandler(this.frmEmployeeDocuments_Load);
+            this.Load += new EventHandler(this.frmEmployeeDocuments_Load);
             ((ISupportInitialize) this.groupControl3).EndInit();
             this.groupControl3.ResumeLayout(false);
             this.groupControl3.PerformLayout();
@@ -522,7 +522,7 @@ namespace LanmeVel
             ((ISupportInitialize) this.repositoryItemButtonEdit1).EndInit();
             ((ISupportInitialize) this.repositoryItemButtonUpload).EndInit();
             ((ISupportInitialize) this.repositoryItemButtonEdit2).EndInit();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }
