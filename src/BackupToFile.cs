@@ -12,10 +12,10 @@ namespace LanmeVel
         private string schema;
         private string prefix;
         int segment = 100;
-        public async Task MyAsyncFunction(string _loc, DevExpress.XtraBars.BarEditItem _staturBar) 
+        public async Task BackUpDocumentsAsync(string _loc, DevExpress.XtraBars.BarEditItem _statusBar) 
         {
 
-            _staturBar.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
+            _statusBar.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
 
             await Task.Run(()=>BackUp(_loc + "\\","Employee Documents", "tblemployeedocuments", "ED"));
 
@@ -23,7 +23,7 @@ namespace LanmeVel
 
             await Task.Run(() => BackUp(_loc + "\\", "School Documents", "tblschooldocuments", "SD"));
 
-            _staturBar.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
+            _statusBar.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
          
             System.Windows.Forms.MessageBox.Show("Successfully Backup PDF files");
         }

@@ -367,7 +367,7 @@ namespace LanmeVel
             this.btnTraining.ItemAppearance.Normal.Options.UseFont = true;
             this.btnTraining.LargeWidth = 70;
             this.btnTraining.Name = "btnTraining";
-            this.btnTraining.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem2_ItemClick);
+            this.btnTraining.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTraining_ItemClick);
             // 
             // lblUser
             // 
@@ -393,7 +393,7 @@ namespace LanmeVel
             this.btnChangePass.ItemAppearance.Normal.Options.UseFont = true;
             this.btnChangePass.LargeWidth = 70;
             this.btnChangePass.Name = "btnChangePass";
-            this.btnChangePass.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem3_ItemClick);
+            this.btnChangePass.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnChangePass_ItemClick);
             // 
             // barButtonItem4
             // 
@@ -441,7 +441,7 @@ namespace LanmeVel
             this.btnSystemVsPayroll.ItemAppearance.Normal.Options.UseFont = true;
             this.btnSystemVsPayroll.LargeWidth = 70;
             this.btnSystemVsPayroll.Name = "btnSystemVsPayroll";
-            this.btnSystemVsPayroll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_1);
+            this.btnSystemVsPayroll.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSystemVsPayroll_ItemClick);
             // 
             // btnNOSA
             // 
@@ -559,7 +559,7 @@ namespace LanmeVel
             this.barButtonItem1.Id = 44;
             this.barButtonItem1.ImageOptions.SvgImage = global::LanmeVel.Properties.Resources.weather_sunny;
             this.barButtonItem1.Name = "barButtonItem1";
-            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_3);
+            this.barButtonItem1.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick);
             // 
             // btnSystemVsRegionRecon
             // 
@@ -603,7 +603,7 @@ namespace LanmeVel
             this.btnServiceRecordsSummary.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnServiceRecordsSummary.ImageOptions.SvgImage")));
             this.btnServiceRecordsSummary.Name = "btnServiceRecordsSummary";
             this.btnServiceRecordsSummary.PaintStyle = DevExpress.XtraBars.BarItemPaintStyle.CaptionGlyph;
-            this.btnServiceRecordsSummary.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barStaticItem8_ItemClick);
+            this.btnServiceRecordsSummary.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnServiceRecordsSummary_ItemClick);
             // 
             // btnServiceRecordsDetails
             // 
@@ -675,7 +675,7 @@ namespace LanmeVel
             this.btnSchoolsSubmission.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnSchoolsSubmission.ImageOptions.SvgImage")));
             this.btnSchoolsSubmission.LargeWidth = 70;
             this.btnSchoolsSubmission.Name = "btnSchoolsSubmission";
-            this.btnSchoolsSubmission.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.barButtonItem1_ItemClick_2);
+            this.btnSchoolsSubmission.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnSchoolsSubmission_ItemClick);
             // 
             // btnPayroll
             // 

@@ -300,7 +300,7 @@ namespace LanmeVel
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
         }
 
-        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnPaymentIndex_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
@@ -340,7 +340,7 @@ namespace LanmeVel
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
         }
 
-        private void barButtonItem2_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnTraining_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
@@ -391,7 +391,7 @@ namespace LanmeVel
         /// Shown modally with ShowDialog, so the main window is blocked until the password dialog
         /// closes.
         /// </summary>
-        private void barButtonItem3_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnChangePass_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             frmChangePassword f = new frmChangePassword();
             f.ShowDialog();
@@ -438,7 +438,7 @@ namespace LanmeVel
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
         }
 
-        private void barButtonItem1_ItemClick_1(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnSystemVsPayroll_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
@@ -670,15 +670,15 @@ namespace LanmeVel
 
             if (MessageBox.Show($"Do you want to backup the file to : {pathExport}", "File BackUp", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // Despite its name, MyAsyncFunction is called without await, so this handler
-                // returns while that call continues on its own terms.
-                f.MyAsyncFunction(pathExport, barBackUp);
+                // BackUpDocumentsAsync is called without await, so this handler returns while the
+                // backup goes on.
+                f.BackUpDocumentsAsync(pathExport, barBackUp);
             }
 
         }
         #endregion
 
-        private void barStaticItem8_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnServiceRecordsSummary_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
@@ -743,7 +743,7 @@ namespace LanmeVel
            
         }
 
-        private void barButtonItem1_ItemClick_2(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void btnSchoolsSubmission_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
@@ -763,7 +763,7 @@ namespace LanmeVel
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm();
         }
 
-        private void barButtonItem1_ItemClick_3(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        private void barButtonItem1_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             foreach (Form callForm in Application.OpenForms)
             {
