@@ -36,10 +36,9 @@ namespace LanmeVel
             prefix = _prefix;
 
             Database con = new Database();
-            DataTable tbl = new DataTable();
            
             string qry = "SELECT MAX(ID) as 'Max' FROM {0}";
-            tbl = con.queryDocs(String.Format(qry,_schema));
+            DataTable tbl = con.queryDocs(String.Format(qry,_schema));
             object maxValue = tbl.Rows[0]["Max"];
             if (maxValue == DBNull.Value)
             {
@@ -62,14 +61,13 @@ namespace LanmeVel
         private void ChunkDB(int _cntr)
         {
             Database con = new Database();
-            DataTable tbl = new DataTable();
 
             string qry = @"SELECT ID,
                           `Image`,
                            DATE_FORMAT(EntryDate,'%Y%m') as Month 
                     FROM {0} 
                     WHERE ID BETWEEN {1} AND {2} ";
-            tbl= con.queryDocs(String.Format(qry, schema,_cntr*segment,(_cntr+1)*segment));
+            DataTable tbl = con.queryDocs(String.Format(qry, schema,_cntr*segment,(_cntr+1)*segment));
             SaveToFile(tbl);
         }
         

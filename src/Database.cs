@@ -36,9 +36,8 @@ namespace LanmeVel
 
         public Database()
         {
-            string Userlist = DecryptString(selectedConString);
-            string[] ConstringNew = new string[] { "" };
-            ConstringNew = Userlist.Split(';');
+            string settings = DecryptString(selectedConString);
+            string[] ConstringNew = settings.Split(';');
 
             conString = ConstringNew[0] + "; " + ConstringNew[1] + "; " + ConstringNew[2] + "; " + ConstringNew[3] + "; " + ConstringNew[4];
             conStringDocs = ConstringNew[0] + "; " + ConstringNew[1] + "; " + ConstringNew[2] + "; " + ConstringNew[3] + "; " + ConstringNew[5];
@@ -56,16 +55,14 @@ namespace LanmeVel
         {
             using (MySqlConnection conn = new MySqlConnection(conString))
             {
-                MySqlCommand cmd = new MySqlCommand();
                 conn.Open();
-                cmd = new MySqlCommand(qry, conn);
+                MySqlCommand cmd = new MySqlCommand(qry, conn);
                 MySqlDataAdapter adapt = new MySqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
-                DataTable tbl = new DataTable();
 
                 adapt.Fill(ds, "tblItem");
 
-                tbl = ds.Tables["tblItem"];
+                DataTable tbl = ds.Tables["tblItem"];
                 conn.Close();
 
                 return tbl;
@@ -77,16 +74,14 @@ namespace LanmeVel
             using (MySqlConnection conn = new MySqlConnection(String.Format(conStringDocs, " default command timeout=0; ")))
             {
            
-                MySqlCommand cmd = new MySqlCommand();
                 conn.Open();
-                cmd = new MySqlCommand(qry, conn);
+                MySqlCommand cmd = new MySqlCommand(qry, conn);
                 MySqlDataAdapter adapt = new MySqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
-                DataTable tbl = new DataTable();
 
                 adapt.Fill(ds, "tblItem");
 
-                tbl = ds.Tables["tblItem"];
+                DataTable tbl = ds.Tables["tblItem"];
                 conn.Close();
 
                 return tbl;
@@ -143,16 +138,14 @@ namespace LanmeVel
         {
             using (MySqlConnection conn = new MySqlConnection(conStringGeneric))
             {
-                MySqlCommand cmd = new MySqlCommand();
                 conn.Open();
-                cmd = new MySqlCommand(qry, conn);
+                MySqlCommand cmd = new MySqlCommand(qry, conn);
                 MySqlDataAdapter adapt = new MySqlDataAdapter(cmd);
                 DataSet ds = new DataSet();
-                DataTable tbl = new DataTable();
 
                 adapt.Fill(ds, "tblItem");
 
-                tbl = ds.Tables["tblItem"];
+                DataTable tbl = ds.Tables["tblItem"];
                 conn.Close();
 
                 return tbl;
@@ -217,10 +210,9 @@ namespace LanmeVel
 
             char[] chars_Array = new char[x];
             var random = new Random();
-            var finalString = "";
 
             for (int i = 0; i < chars_Array.Length; i++) { chars_Array[i] = chars[random.Next(chars.Length)]; }
-            finalString = new String(chars_Array);
+            var finalString = new String(chars_Array);
 
             return finalString;
         }
@@ -366,8 +358,8 @@ namespace LanmeVel
         public static string getSettingsLines()
         {
             String str="";
-            string[] OFile = File.ReadAllLines(applicationDirectory + @"\Settings.txt");
-            foreach (string item in OFile)
+            string[] lines = File.ReadAllLines(applicationDirectory + @"\Settings.txt");
+            foreach (string item in lines)
             {
                 str = str + item;
             }

@@ -226,15 +226,14 @@ namespace LanmeVel
             if (btnPlantilla.Enabled == true)
             {
                 Database conApp = new Database();
-                DataTable app = new DataTable();
 
                 // Lists items whose appointment date is 1 to 30 days before now. Day 0, meaning
                 // today or a future date, is left out by BETWEEN 1 AND 30. For example, an
                 // appointment made 12 days ago gives DAY = 12 and expiry = appointment date + 30
                 // days, so it stays on the list for 18 more days. Only the row count is used
                 // below.
-                string NoSI = " SELECT     I.Name as ItemNo   ,CONCAT(E.Lastname,',  ', E.Firstname, '  ', E.Middlename) as Fullname    ,date_add(I.AppointmentDate, interval 30 day) as expiry   ,(datediff(current_timestamp(),I.AppointmentDate)) as DAY   FROM tblitem I   LEFT JOIN tblemployee E ON E.ID = I.Employee_ID   WHERE (datediff(current_timestamp(),I.AppointmentDate)) BETWEEN 1 AND 30   ORDER BY I.AppointmentDate ASC  ";
-                app = conApp.query(NoSI);
+                string newAppointments = " SELECT     I.Name as ItemNo   ,CONCAT(E.Lastname,',  ', E.Firstname, '  ', E.Middlename) as Fullname    ,date_add(I.AppointmentDate, interval 30 day) as expiry   ,(datediff(current_timestamp(),I.AppointmentDate)) as DAY   FROM tblitem I   LEFT JOIN tblemployee E ON E.ID = I.Employee_ID   WHERE (datediff(current_timestamp(),I.AppointmentDate)) BETWEEN 1 AND 30   ORDER BY I.AppointmentDate ASC  ";
+                DataTable app = conApp.query(newAppointments);
                 // With no matching rows nothing is shown. The Rows.Count check assumes query
                 // returns a table rather than null.
                 if (app.Rows.Count > 0)
@@ -248,9 +247,6 @@ namespace LanmeVel
             }
 
 
-
-            Database conCheck = new Database();
-            DataTable dt = new DataTable();
 
             // timer1 has no Interval set in the designer, so it ticks at the WinForms default of
             // 100 ms. The clock label is rewritten that often with the local culture's date

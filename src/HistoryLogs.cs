@@ -9,7 +9,6 @@ namespace LanmeVel
         public static DataTable viewEmployee()
         {
             Database con = new Database();
-            DataTable tbl = new DataTable();            
             string qry = @"SELECT
                               E.ID
                              ,E.Employee_ID AS Particular_ID
@@ -21,7 +20,7 @@ namespace LanmeVel
                             LEFT JOIN tbluser U ON E.EntryBy = U.ID
                             WHERE E.ID > 8895
                          ";
-            tbl = con.query(qry);
+            DataTable tbl = con.query(qry);
 
             return tbl;
         }
@@ -29,7 +28,6 @@ namespace LanmeVel
         public static DataTable viewItems()
         {
             Database con = new Database();
-            DataTable tbl = new DataTable();
             string qry = @"SELECT
                               H.ID
                              ,CONCAT(H.Item_ID, ' - [ ' , I.Name, ' ]') AS Particular_ID
@@ -43,7 +41,7 @@ namespace LanmeVel
                             WHERE H.ID > 3746
                           ";
 
-            tbl = con.query(qry);
+            DataTable tbl = con.query(qry);
 
             return tbl;
         }

@@ -375,13 +375,10 @@ namespace LanmeVel
 
         private void frmDashboard_Load(object sender, EventArgs e)
         {
-            DataTable dtActive = new DataTable();
-            DataTable dtActiveRel = new DataTable();
-            DataTable dtActiveNonTeaching = new DataTable();
 
-            dtActiveNonTeaching = ActiveNonTeachingPersonnel();
-            dtActiveRel = ActiveTeachingRelatedPersonnel();
-            dtActive = ActiveTeachingPersonnel();
+            DataTable dtActiveNonTeaching = ActiveNonTeachingPersonnel();
+            DataTable dtActiveRel = ActiveTeachingRelatedPersonnel();
+            DataTable dtActive = ActiveTeachingPersonnel();
 
             // One series is generated per distinct Pos value, with the full Position name as
             // argument and the personnel count as value. The SeriesTemplate settings below apply

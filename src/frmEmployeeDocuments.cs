@@ -59,9 +59,8 @@ namespace LanmeVel
         {
             this.InitializeComponent();
             Database database = new Database();
-            DataTable table = new DataTable();
             string strQuery = " SELECT *  FROM tbluserrights  WHERE User_ID = " + Database.userId + " AND Form = 'HR_Employee_Documents'";
-            table = database.query(strQuery);
+            DataTable table = database.query(strQuery);
             // The designer starts btnAdd disabled, so this line is the only place it gets enabled.
             // If no rights row exists for this user and form, Rows[0] throws and the form is not
             // built.
@@ -75,20 +74,18 @@ namespace LanmeVel
         public void frmEmployeeDocuments_Load(object sender, EventArgs e)
         {
             Database database = new Database();
-            DataTable table = new DataTable();
             string strEmployeeQuery = " SELECT \r\n                       E.Lastname \r\n                      ,E.Firstname \r\n                      ,E.Middlename \r\n                      ,E.EmployeeId\r\n                      ,I.Name as ItemNo\r\n                      ,S.Name as Deployment\r\n                    FROM tblemployee E\r\n                    LEFT JOIN tblItem I ON I.Employee_ID = E.ID\r\n                    LEFT JOIN tblSchool S ON S.ID = E.School_ID \r\n                    WHERE E.ID = {0} ";
             // LEFT JOINs keep the employee row when there is no item or school; those fields then
             // come back as DBNull, and ToString gives an empty box.
-            table = database.query(string.Format(strEmployeeQuery, this.EmployeeId));
+            DataTable table = database.query(string.Format(strEmployeeQuery, this.EmployeeId));
             this.txtLastname.Text = table.Rows[0]["Lastname"].ToString();
             this.txtFirstname.Text = table.Rows[0]["Firstname"].ToString();
             this.txtMiddlename.Text = table.Rows[0]["Middlename"].ToString();
             this.txtAgencyID.Text = table.Rows[0]["EmployeeId"].ToString();
             this.txtItemNo.Text = table.Rows[0]["ItemNo"].ToString();
             this.txtDeployment.Text = table.Rows[0]["Deployment"].ToString();
-            DataTable source = new DataTable();
             string strQuery = " SELECT \r\n                      D.ID\r\n                     ,D.Docs_ID\r\n                     ,T.Name AS DocumentType\r\n                     ,D.Description\r\n                     ,D.EntryDate\r\n                     FROM tblemployeedocuments D\r\n                     LEFT JOIN tblemployeedocuments_setup_static T\r\n                          ON T.ID = D.DocType_ID\r\n                     WHERE D.Employee_ID = {0}";
-            source = database.query(string.Format(strQuery, this.EmployeeId));
+            DataTable source = database.query(string.Format(strQuery, this.EmployeeId));
             this.gridControl1.DataSource = source;
             // Runs after binding so the column widths fit the loaded rows.
             this.gridView1.BestFitColumns();

@@ -24,7 +24,6 @@ namespace LanmeVel
             else
             {
                 Database dbConn = new Database();
-                DataTable dt = new DataTable();
                 // Each appointed item gets eight candidate dates at three-year spacing. Step 1 is
                 // the appointment date itself, and step n falls 3*(n-1) years after it. For an
                 // appointment on 2010-06-15, step 2 falls on 2013-06-15 and step 8 on 2031-06-15.
@@ -76,7 +75,7 @@ namespace LanmeVel
                 // time part of the pickers is ignored. Only the three REG./PERM. statuses are
                 // listed. Step 1 is excluded because it is the appointment, not an increase. Rows
                 // are sorted by due date, then by last name.
-                dt = dbConn.query(sql);
+                DataTable dt = dbConn.query(sql);
 
                 // The report binds to the column aliases in the query above, such as AgencyID,
                 // POSITION, SG, Plantilla, Deployment, ITEM_NO, NextStep and StepDate. Renaming an
@@ -117,7 +116,6 @@ namespace LanmeVel
             else
             {
                 Database dbConn = new Database();
-                DataTable dt = new DataTable();
                 // Milestones run from DateOriginalAppointment, not from an item's appointment
                 // date. They start at 10 years and then come every 5 years up to 45. An original
                 // appointment on 2000-03-01 gives 10 years on 2010-03-01 and 45 years on
@@ -167,7 +165,7 @@ namespace LanmeVel
                 // yields one row per item for each milestone. An employee with no item still
                 // yields rows, with empty position and item fields. The status filter here works
                 // on the employee row alone.
-                dt = dbConn.query(sql);
+                DataTable dt = dbConn.query(sql);
 
                 // The rptLoyalty report binds to the aliases above, including years,
                 // OriginalAppoitment and StepDate. Each alias must keep its exact spelling to
