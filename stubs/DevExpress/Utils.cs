@@ -42,11 +42,11 @@ namespace DevExpress.Utils
     public class TextOptions
     {
         readonly AppearanceObject owner;
-        HorzAlignment h;
+        HorzAlignment hAlignment;
         internal TextOptions(AppearanceObject owner) { this.owner = owner; }
-        public HorzAlignment HAlignment { get => h; set { h = value; owner.OnChanged(); } }
-        VertAlignment v;
-        public VertAlignment VAlignment { get => v; set { v = value; owner.OnChanged(); } }
+        public HorzAlignment HAlignment { get => hAlignment; set { hAlignment = value; owner.OnChanged(); } }
+        VertAlignment vAlignment;
+        public VertAlignment VAlignment { get => vAlignment; set { vAlignment = value; owner.OnChanged(); } }
         public WordWrap WordWrap { get; set; }
     }
 

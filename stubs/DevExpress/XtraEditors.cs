@@ -126,7 +126,7 @@ namespace DevExpress.XtraEditors
             get => editValue;
             set
             {
-                object v = value == null || value is DBNull ? null : (object)Convert.ToDateTime(value);
+                object v = value == null || value is DBNull ? null : Convert.ToDateTime(value);
                 syncing = true;
                 if (v == null) ShowBlank();
                 else { Format = DateTimePickerFormat.Short; Value = (DateTime)v < MinDate ? MinDate : (DateTime)v; }

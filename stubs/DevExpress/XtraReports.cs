@@ -243,8 +243,7 @@ namespace DevExpress.XtraReports.UI
         {
             Pages.Clear();
             List<DataRow> rows = Rows();
-            bool bound = rows != null;
-            if (!bound) rows = new List<DataRow> { null };
+            if (rows == null) rows = new List<DataRow> { null };
 
             var topMargin = Find<TopMarginBand>();
             var bottomMargin = Find<BottomMarginBand>();
@@ -263,8 +262,8 @@ namespace DevExpress.XtraReports.UI
             Page page = null;
             float y = 0, firstDetailY = 0;
 
-            // Prints a band's controls with the band's top at `at`. A band taller than the room left
-            // only moves y down to the end of that room.
+            // Prints a band's controls with the band's top at `at`. The callers then move y down by the
+            // band's height, but no further than the end of the room left.
             void PrintBand(Band band, DataRow row, float at)
             {
                 foreach (XRControl c in band.Controls)
@@ -351,7 +350,7 @@ namespace DevExpress.XtraReports.UI
                 pos++;
                 object right = Atom(s, ref pos, row);
                 value = IsNumber(value) && IsNumber(right)
-                    ? (object)(Convert.ToDecimal(value, CultureInfo.InvariantCulture) + Convert.ToDecimal(right, CultureInfo.InvariantCulture))
+                    ? Convert.ToDecimal(value, CultureInfo.InvariantCulture) + Convert.ToDecimal(right, CultureInfo.InvariantCulture)
                     : Text(value) + Text(right);
                 Skip(s, ref pos);
             }
