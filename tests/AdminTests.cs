@@ -42,13 +42,13 @@ namespace LanmeVel.Tests
         [Fact]
         public void SavedUserSignsInWithJustTheRightsGiven()
         {
-            Db.Exec("DELETE FROM tbluser WHERE Username = 'h7clerk'");
+            Db.Exec("DELETE FROM tbluser WHERE Username = 'newclerk'");
             Gui.Run(() =>
             {
                 Gui.SignIn().barButtonItem4.PerformClick();
                 frmUsers f = Gui.Open<frmUsers>();
                 Assert.All(Grid(f).Rows.Cast<DataRow>(), r => Assert.Equal(DBNull.Value, r["Password"]));
-                Grid(f).Rows.Add(DBNull.Value, "h7clerk", "USER", "pw7");
+                Grid(f).Rows.Add(DBNull.Value, "newclerk", "USER", "pw");
                 GridView users = (GridView)Find<GridControl>(f, "gridControl1").MainView;
                 users.FocusedRowHandle = users.RowCount - 1;
                 Grid(f, "gridControl2").Rows.Add(DBNull.Value, "btnEmployee", true, "VIEW");
@@ -56,11 +56,11 @@ namespace LanmeVel.Tests
                 Assert.Equal(new[] { "Users saved." }, Gui.Dialogs(() => Find<SimpleButton>(f, "btnSave").PerformClick()));
             });
             Assert.Equal("btnEmployee True VIEW|btnPlantilla False ",
-                Rows("SELECT R.Form, R.`ADD`, R.Access FROM tbluserrights R JOIN tbluser U ON U.ID = R.User_ID WHERE U.Username = 'h7clerk' ORDER BY R.Form"));
+                Rows("SELECT R.Form, R.`ADD`, R.Access FROM tbluserrights R JOIN tbluser U ON U.ID = R.User_ID WHERE U.Username = 'newclerk' ORDER BY R.Form"));
             string[] gated = Db.Query("SELECT Form FROM tbluserrights WHERE User_ID = 1").Rows.Cast<DataRow>().Select(r => (string)r["Form"]).ToArray();
             Gui.Run(() =>
             {
-                Form1 main = Gui.SignIn("h7clerk", "pw7");
+                Form1 main = Gui.SignIn("newclerk", "pw");
                 Assert.Equal(new[] { "btnEmployee", "btnPlantilla" },
                     main.Ribbon.Items.Where(i => i.Enabled && gated.Contains(i.Name)).Select(i => i.Name).OrderBy(n => n));
             });
@@ -70,13 +70,13 @@ namespace LanmeVel.Tests
         public void UserLogsListNewestFirstWithTheUsername()
         {
             Db.Reset("tbluserlogs");
-            Db.Exec("DELETE FROM tbluser WHERE Username = 'h7log'",
-                "INSERT INTO tbluser (Username, Password) VALUES ('h7log', SHA2('x', 256)); INSERT INTO tbluserlogs (User_ID, LogIn, LogOut) VALUES "
+            Db.Exec("DELETE FROM tbluser WHERE Username = 'loguser'",
+                "INSERT INTO tbluser (Username, Password) VALUES ('loguser', SHA2('x', 256)); INSERT INTO tbluserlogs (User_ID, LogIn, LogOut) VALUES "
                 + "(LAST_INSERT_ID(), '2020-01-01 08:00', '2020-01-01 17:00'), (LAST_INSERT_ID(), '2021-01-01 08:00', '2021-01-01 17:00')");
             Gui.Run(() =>
             {
                 Gui.SignIn().Ribbon.Items.Single(i => i.Name == "btnUserLogs").PerformClick();
-                Assert.Equal(new[] { "admin ", "h7log 2021-01-01 17:00:00", "h7log 2020-01-01 17:00:00" },
+                Assert.Equal(new[] { "admin ", "loguser 2021-01-01 17:00:00", "loguser 2020-01-01 17:00:00" },
                     Grid(Gui.Open<frmUserLogs>()).Rows.Cast<DataRow>().Select(r => r["Username"] + " " + r["LogOut"]));
             });
         }
@@ -84,10 +84,10 @@ namespace LanmeVel.Tests
         [Fact]
         public void ChangePasswordRefusesAWrongCurrentOneOrAMismatch()
         {
-            Db.Exec("DELETE FROM tbluser WHERE Username = 'h7pw'", "INSERT INTO tbluser (Username, Password) VALUES ('h7pw', SHA2('old', 256))");
+            Db.Exec("DELETE FROM tbluser WHERE Username = 'pwuser'", "INSERT INTO tbluser (Username, Password) VALUES ('pwuser', SHA2('old', 256))");
             Gui.Run(() =>
             {
-                Form1 main = Gui.SignIn("h7pw", "old");
+                Form1 main = Gui.SignIn("pwuser", "old");
                 List<string> texts = Gui.Dialogs(() => main.btnChangePass.PerformClick(), f =>
                 {
                     foreach (string[] typed in new[] { new[] { "bad", "new", "new" }, new[] { "old", "new", "other" }, new[] { "old", "new", "new" } })
@@ -100,14 +100,14 @@ namespace LanmeVel.Tests
                 });
                 Assert.Equal(new[] { "The current password is wrong.", "The new password and its confirmation differ.", "Password changed." }, texts);
             });
-            Assert.Equal("1", Rows("SELECT COUNT(*) FROM tbluser WHERE Username = 'h7pw' AND Password = SHA2('new', 256)"));
+            Assert.Equal("1", Rows("SELECT COUNT(*) FROM tbluser WHERE Username = 'pwuser' AND Password = SHA2('new', 256)"));
         }
 
         [Fact]
         public void BackUpFileRestoresTheSameRows()
         {
-            Db.Exec("DELETE FROM tblfpap", "INSERT INTO tblfpap (Name) VALUES ('h7 ''quoted''; \\\\ name'), (NULL)");
-            string file = Path.Combine(Path.GetTempPath(), "h7-" + Guid.NewGuid().ToString("N") + ".sql");
+            Db.Exec("DELETE FROM tblfpap", "INSERT INTO tblfpap (Name) VALUES ('a ''quoted''; \\\\ name'), (NULL)");
+            string file = Path.Combine(Path.GetTempPath(), "backup-" + Guid.NewGuid().ToString("N") + ".sql");
             Gui.Run(() =>
             {
                 Form1 main = Gui.SignIn();

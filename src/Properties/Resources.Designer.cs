@@ -1,8 +1,8 @@
 namespace LanmeVel.Properties
 {
     /// <summary>
-    /// Strongly-typed access to Resources.resx. The ribbon's SVG art is missing from the
-    /// first commit, so the resx holds none and each image is null (a blank placeholder).
+    /// Strongly-typed access to Resources.resx. The ribbon's SVG art is not shipped, so the
+    /// resx holds none and each image is null (a blank placeholder).
     /// </summary>
     internal class Resources
     {
