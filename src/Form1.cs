@@ -246,8 +246,6 @@ namespace LanmeVel
 
             }
 
-
-
             // timer1 has no Interval set in the designer, so it ticks at the WinForms default of
             // 100 ms. The clock label is rewritten that often with the local culture's date
             // format.

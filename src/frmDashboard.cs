@@ -375,7 +375,6 @@ namespace LanmeVel
 
         private void frmDashboard_Load(object sender, EventArgs e)
         {
-
             DataTable dtActiveNonTeaching = ActiveNonTeachingPersonnel();
             DataTable dtActiveRel = ActiveTeachingRelatedPersonnel();
             DataTable dtActive = ActiveTeachingPersonnel();
